@@ -3,6 +3,9 @@ using UnityEngine.SceneManagement;
 
 public partial class ButtonHandling : MonoBehaviour
 {
+    public GameObject panel;
+    public Camera thirdPersonCam, firstPersonCam;
+
     private void Start()
     {
         if (panel != null)
