@@ -22,7 +22,7 @@ public class Transform
 {
     public Vector3 position, eulerAngles;
 
-    // In the transform's own frame, which the scripts turn only about y.
+    // In its own frame; the scripts turn it only about y.
     public void Translate(Vector3 v)
     {
         var r = eulerAngles.y * MathF.PI / 180;
